@@ -34,3 +34,5 @@ namespace Java.Interop {
 		}
 	}
 }
+// The namespace that the generated using above names; nothing of it is used here.
+namespace Java.Interop.Tools.TypeNameMappings {}

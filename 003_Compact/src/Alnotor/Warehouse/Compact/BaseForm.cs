@@ -667,7 +667,6 @@ namespace Alnotor.Warehouse.Compact
 			  });
 
 
-			this.AfterOnLoad();
 			RelativeLayout.LayoutParams layoutParams = null;
 
 			int statusBarHeight = (int)Android.Util.TypedValue.ApplyDimension(Android.Util.ComplexUnitType.Dip, 35, Resources.DisplayMetrics);
@@ -758,6 +757,8 @@ namespace Alnotor.Warehouse.Compact
 			_layout = new RelativeLayout(this);
 			_layoutMain.AddView(_layout, layoutParams);
 
+			// Forms are shown into _layout, so the start-up flow runs once the layout exists.
+			this.AfterOnLoad();
 		}
 
 		private void panelListView_ItemClick(object sender, Android.Widget.AdapterView.ItemClickEventArgs e)
@@ -1103,6 +1104,7 @@ namespace Alnotor.Warehouse.Compact
 				}
 				else if (startOnExitHandler)
 				{
+					startOnExitHandler = false;
 					if (FormStack.Session["ChangeApp"] != null && (bool)FormStack.Session["ChangeApp"])
 					{
 						MainApp.CurrentApp = null;

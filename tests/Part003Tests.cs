@@ -46,6 +46,7 @@ namespace Tests
 		string Start(string manufacturer = "unknown", string model = "generic", string display = "x", string inches = "4", int width = 480, int height = 800)
 		{
 			host?.Dispose();
+			AndroidHost.ActivityThread.UiThread?.Join(10000);   // the last run's UI thread has let go
 			Directory.CreateDirectory(AppDir);
 			host = new Host("--storage", Path.Combine(dir, "sdcard"), "--data", Path.Combine(dir, "data"), "--manufacturer", manufacturer, "--model", model,
 				"--display", display, "--screen-inches", inches, "--width-px", width.ToString(), "--height-px", height.ToString(), "--density", "1.5");
@@ -82,8 +83,10 @@ namespace Tests
 			Assert.Contains("(image 50x40)", screen);
 			Assert.Contains("1.0.0.0", screen);
 			Assert.Contains(@"WHClient\Splash.Designer.cs:78", screen);
+			Do("wait Выбор базы");
 			File.Delete(Path.Combine(AppDir, "logotype.png"));
 			Assert.Contains("(image 240x120)", Start());
+			Do("wait Выбор базы");
 		}
 
 		[Fact]
@@ -93,10 +96,12 @@ namespace Tests
 			string prefs = Path.Combine(dir, "data", "shared_prefs", "fontSizes.xml");
 			File.WriteAllText(prefs, "<map><int name='normalSmall' value='11'/><int name='normal' value='12'/><int name='large' value='13'/><int name='list' value='14'/></map>");
 			Start("Motorola Solutions", "MC32N0");
+			Do("wait Выбор базы");
 			var s = FormStyle.CurrentStyle;
 			Assert.Equal(new[] { 11, 12, 13, 14 }, new[] { s.NormalFont.Size, s.BiggerFont.Size, s.LargeFont.Size, s.ListFont.Size });
 			File.WriteAllText(prefs, "<map><int name='normalSmall' value='11'/><int name='normal' value='12'/><int name='large' value='13'/></map>");
 			Start("Motorola Solutions", "MC32N0");
+			Do("wait Выбор базы");
 			s = FormStyle.CurrentStyle;
 			Assert.Equal(new[] { 15, 16, 18 }, new[] { s.NormalFont.Size, s.BiggerFont.Size, s.LargeFont.Size });
 		}
@@ -106,8 +111,10 @@ namespace Tests
 		{
 			Start();
 			Assert.Equal(Android.Content.PM.ScreenOrientation.Portrait, host.Activity.RequestedOrientation);
+			Do("wait Выбор базы");
 			Config("style", "ScreenOrientation", "Landscape");
-			Assert.StartsWith("== landscape", Start());
+			Start();
+			Assert.StartsWith("== landscape", Do("wait Выбор базы"));
 			Assert.Equal(Android.Content.PM.ScreenOrientation.Landscape, host.Activity.RequestedOrientation);
 		}
 

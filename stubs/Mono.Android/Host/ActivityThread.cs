@@ -101,10 +101,13 @@ namespace AndroidHost
 			Exit(code);
 		}
 
+		/// <summary>Destroys the activity and ends its run (not a later one that its OnDestroy's process end let start).</summary>
 		internal static void Destroy(Activity activity)
 		{
+			var run = queue;
 			activity.PerformDestroy();
-			End(0);
+			if (run == queue)
+				End(0);
 		}
 
 		/// <summary>The layout pass after each message: list views take their rows from their adapters.</summary>

@@ -19,6 +19,8 @@ namespace Alnotor.CompactForms
 				owner.ShowMessage(text, null);
 				return;
 			}
+			// Поток, ждущий ответа пользователя, не должен удерживать процесс.
+			Thread.CurrentThread.IsBackground = true;
 			using (var closed = new ManualResetEventSlim())
 			{
 				owner.RunOnUiThread(() => owner.ShowMessage(text, closed.Set));

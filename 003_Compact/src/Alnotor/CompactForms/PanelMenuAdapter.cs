@@ -19,11 +19,6 @@ namespace Alnotor.CompactForms
 		public string Text { get; set; }
 
 		public object Tag { get; set; }
-
-		public override string ToString()
-		{
-			return Text;
-		}
 	}
 
 	/// <summary>

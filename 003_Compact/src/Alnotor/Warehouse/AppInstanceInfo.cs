@@ -23,11 +23,6 @@ namespace Alnotor.Warehouse
 			get { return Path.Combine(MainApp.LaunchDirectory, "Bases"); }
 		}
 
-		public override string ToString()
-		{
-			return Name;
-		}
-
 		/// <summary>
 		/// Читает сведения о базе из её папки; null, если в папке нет XML-файла.
 		/// </summary>

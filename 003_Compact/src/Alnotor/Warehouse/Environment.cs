@@ -109,11 +109,6 @@ namespace Alnotor.Warehouse
 				return string.IsNullOrEmpty(password);
 			return string.Equals(Password, MD5.Digest(password).ToString(), StringComparison.OrdinalIgnoreCase);
 		}
-
-		public override string ToString()
-		{
-			return Name;
-		}
 	}
 
 	public class UserCollection : List<User>
@@ -131,11 +126,6 @@ namespace Alnotor.Warehouse
 		public string Id { get; private set; }
 
 		public string Name { get; private set; }
-
-		public override string ToString()
-		{
-			return Name;
-		}
 	}
 
 	public class DocumentType
@@ -149,11 +139,6 @@ namespace Alnotor.Warehouse
 		public string Name { get; private set; }
 
 		public bool IsDemo { get; private set; }
-
-		public override string ToString()
-		{
-			return Name;
-		}
 	}
 
 	/// <summary>
@@ -240,10 +225,5 @@ namespace Alnotor.Warehouse
 		public string Name { get; private set; }
 
 		public bool Interactive { get; private set; }
-
-		public override string ToString()
-		{
-			return Name;
-		}
 	}
 }

@@ -271,11 +271,17 @@ namespace Launcher
 				for (int i = 0; i < group.ChildCount; i++)
 				{
 					View child = group.GetChildAt(i);
-					if (group is DrawerLayout drawer && child?.LayoutParameters is DrawerLayout.LayoutParams p && p.Gravity != 0 && !drawer.IsDrawerOpen(child))
+					if (IsClosedDrawer(group, child))
 						continue;
 					RenderView(child, sb, indent);
 				}
 			}
+		}
+
+		/// <summary>A drawer (a DrawerLayout child with a gravity) is hidden while it is closed.</summary>
+		static bool IsClosedDrawer(ViewGroup group, View child)
+		{
+			return group is DrawerLayout drawer && child?.LayoutParameters is DrawerLayout.LayoutParams p && p.Gravity != 0 && !drawer.IsDrawerOpen(child);
 		}
 
 		static string Describe(View view)
@@ -375,7 +381,7 @@ namespace Launcher
 				for (int i = 0; i < group.ChildCount; i++)
 				{
 					View child = group.GetChildAt(i);
-					if (group is DrawerLayout drawer && child?.LayoutParameters is DrawerLayout.LayoutParams p && p.Gravity != 0 && !drawer.IsDrawerOpen(child))
+					if (IsClosedDrawer(group, child))
 						continue;
 					if (TapView(child, text))
 						return true;

@@ -188,31 +188,34 @@ namespace JavaVm
 		}
 
 		/// <summary>
-		/// The Java methods of a class: its public methods, inherited ones included, and for the
-		/// name "&lt;init&gt;" its public constructors. Members that are no Java method (a .NET type
-		/// in the signature) are left out.
+		/// Whether a .NET method or constructor is a Java method: no property accessor nor a
+		/// method of System.Object, and only Java types in its signature.
 		/// </summary>
-		public static IEnumerable<MethodBase> MethodsOf(Type javaType, bool declaredOnly)
+		public static bool IsJavaMethod(MethodBase method)
 		{
-			var flags = BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static;
-			if (declaredOnly)
-				flags |= BindingFlags.DeclaredOnly;
-			IEnumerable<MethodBase> all = javaType.GetMethods(flags).Where(m => !m.IsSpecialName && m.DeclaringType != typeof(object));
+			if ((method.IsSpecialName && !(method is ConstructorInfo)) || method.DeclaringType == typeof(object))
+				return false;
+			try
+			{
+				SignatureOf(method);
+				return true;
+			}
+			catch (ArgumentException)
+			{
+				return false;
+			}
+		}
+
+		/// <summary>
+		/// The Java methods of a class: its public methods, inherited ones included, and for the
+		/// name "&lt;init&gt;" its public constructors.
+		/// </summary>
+		public static IEnumerable<MethodBase> MethodsOf(Type javaType)
+		{
+			IEnumerable<MethodBase> all = javaType.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static);
 			if (javaType.IsInterface)
 				all = all.Concat(javaType.GetInterfaces().SelectMany(i => i.GetMethods()));
-			foreach (var method in all.Concat(javaType.GetConstructors()))
-			{
-				string signature = null;
-				try
-				{
-					signature = SignatureOf(method);
-				}
-				catch (ArgumentException)
-				{
-				}
-				if (signature != null)
-					yield return method;
-			}
+			return all.Concat(javaType.GetConstructors()).Where(IsJavaMethod);
 		}
 
 		public static string JavaNameOf(MethodBase method)
@@ -223,7 +226,7 @@ namespace JavaVm
 		/// <summary>The method ID of a Java method, or IntPtr.Zero when the class has none of this name and signature.</summary>
 		public static IntPtr FindMethod(Type javaType, string name, string signature)
 		{
-			var method = MethodsOf(javaType, false).FirstOrDefault(m => JavaNameOf(m) == name && SignatureOf(m) == signature);
+			var method = MethodsOf(javaType).FirstOrDefault(m => JavaNameOf(m) == name && SignatureOf(m) == signature);
 			return method == null ? IntPtr.Zero : MethodId(method);
 		}
 

@@ -33,8 +33,6 @@ namespace Android.Graphics
 	{
 		Normal = 0,
 		Bold = 1,
-		Italic = 2,
-		BoldItalic = 3,
 	}
 
 	[Register("android/graphics/Bitmap", DoNotGenerateAcw = true)]

@@ -10,8 +10,6 @@ namespace Android.Views
 	[Flags]
 	public enum SoftInput
 	{
-		StateUnspecified = 0,
-		StateHidden = 2,
 		StateAlwaysHidden = 3,
 		AdjustResize = 16,
 	}

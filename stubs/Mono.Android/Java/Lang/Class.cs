@@ -81,22 +81,7 @@ namespace Java.Lang
 
 		static Reflect.Method[] Wrap(IEnumerable<MethodInfo> methods)
 		{
-			var result = new List<Reflect.Method>();
-			foreach (MethodInfo m in methods)
-			{
-				if (m.IsSpecialName || m.DeclaringType == typeof(object))
-					continue;
-				try
-				{
-					Jvm.SignatureOf(m);
-				}
-				catch (ArgumentException)
-				{
-					continue;
-				}
-				result.Add(Reflect.Method.Of(m));
-			}
-			return result.ToArray();
+			return methods.Where(Jvm.IsJavaMethod).Select(Reflect.Method.Of).ToArray();
 		}
 	}
 

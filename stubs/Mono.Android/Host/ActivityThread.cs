@@ -120,9 +120,13 @@ namespace AndroidHost
 					Layout(group.GetChildAt(i));
 		}
 
-		/// <summary>Turns the screen to the other orientation and tells the activity, as turning the device does.</summary>
+		/// <summary>Turns the screen to the other orientation and tells the activity, as turning the device does;
+		/// an activity that asked for a fixed orientation stays in it.</summary>
 		public static void Rotate()
 		{
+			var requested = Activity.RequestedOrientation;
+			if (requested == Android.Content.PM.ScreenOrientation.Portrait || requested == Android.Content.PM.ScreenOrientation.Landscape)
+				return;
 			SetOrientation(Resources.Configuration.Orientation == Orientation.Portrait ? Orientation.Landscape : Orientation.Portrait);
 			Activity.OnConfigurationChanged(new Configuration(Resources.Configuration));
 		}

@@ -246,12 +246,6 @@ namespace Alnotor.CompactForms
 
 		#region Меню
 
-		public override bool OnCreateOptionsMenu(IMenu menu)
-		{
-			FillSubMenu();
-			return true;
-		}
-
 		public override bool OnPrepareOptionsMenu(IMenu menu)
 		{
 			FillSubMenu();

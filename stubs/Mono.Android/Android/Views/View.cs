@@ -155,11 +155,6 @@ namespace Android.Views
 			click(this, EventArgs.Empty);
 			return true;
 		}
-
-		internal bool HasClickHandlers
-		{
-			get { return Click != null; }
-		}
 	}
 
 	[Register("android/view/ViewGroup", DoNotGenerateAcw = true)]

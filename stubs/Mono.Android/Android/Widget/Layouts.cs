@@ -113,12 +113,6 @@ namespace Android.Widget
 			{
 				rules[verb] = anchor;
 			}
-
-			/// <summary>The rule's anchor id (-1 for a rule without one), or 0 when the rule is not set.</summary>
-			public int GetRule(LayoutRules verb)
-			{
-				return rules.TryGetValue(verb, out int anchor) ? anchor : 0;
-			}
 		}
 	}
 }

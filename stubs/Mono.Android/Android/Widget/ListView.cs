@@ -1,5 +1,5 @@
 // Stand-in for Xamarin.Android's Android.Widget.AdapterView (+ ItemClickEventArgs), ListView,
-// IAdapter, IListAdapter, BaseAdapter and BaseAdapter<T>: a list view's rows are the views its
+// IAdapter, IListAdapter and BaseAdapter: a list view's rows are the views its
 // adapter gives (re-used as convertView), taken at each layout pass on the UI thread.
 using System;
 using System.Collections.Generic;
@@ -115,10 +115,5 @@ namespace Android.Widget
 		public void NotifyDataSetChanged()
 		{
 		}
-	}
-
-	public abstract class BaseAdapter<T> : BaseAdapter
-	{
-		public abstract T this[int position] { get; }
 	}
 }

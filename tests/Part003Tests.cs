@@ -143,7 +143,9 @@ namespace Tests
 		public void Rs30FirmwareWarningBelow5430()
 		{
 			Start("TalvaVel", "TalvaVel RS30", "MER5416-GED-A41Nc");
-			Do("wait Версия прошивки вашего устройства ниже 5430\nwait Выбор базы");
+			// the warning is drawn while the UI thread is free, not during a sleep on it
+			Assert.DoesNotContain("(UI thread busy)", Do("wait Версия прошивки вашего устройства ниже 5430"));
+			Do("wait Выбор базы");
 			Assert.IsType<Alnotor.Compact.Core.TalvaVel.RS30.TalvaVelRS30MobileComputer>(CommonDevice.Current);
 			Start("TalvaVel", "TalvaVel RS30", "MER5430-GED-A41Nc");
 			Assert.DoesNotContain("Версия прошивки", Do("wait Выбор базы"));

@@ -377,7 +377,7 @@ namespace Alnotor.Warehouse.Compact
 				{
 					try
 					{
-						using (System.IO.FileStream fsLogoContent = System.IO.File.Open(strCaptionLogoPath, System.IO.FileMode.Open))
+						using (System.IO.FileStream fsLogoContent = System.IO.File.OpenRead(strCaptionLogoPath))
 						{
 							Android.Graphics.Bitmap bmLogo = Android.Graphics.BitmapFactory.DecodeStream(fsLogoContent);
 							if (bmLogo != null)
@@ -530,12 +530,14 @@ namespace Alnotor.Warehouse.Compact
 
 										  if (fHasError)
 										  {
-											  // This runs inside RunOnUiThread, so the five-second
-											  // sleep blocks the UI thread while the warning stays
-											  // on screen; the device driver is created only after
-											  // it.
-											  Thread.Sleep(5000);
-											  CompactForms.WaitMessage.Hide(this);
+											  // This runs inside RunOnUiThread, so the five seconds
+											  // of the warning are waited out on a thread of their
+											  // own and the UI thread is free to draw it.
+											  new Thread(() =>
+											  {
+												  Thread.Sleep(5000);
+												  CompactForms.WaitMessage.Hide(this);
+											  }).Start();
 										  };
 									  }
 								  }
@@ -980,6 +982,8 @@ namespace Alnotor.Warehouse.Compact
 						{
 							landscapeLayout.RemoveView(panelListView);
 							landscapeLayout.RemoveView(_layoutMain);
+							// The separator goes too; the next turn to landscape adds a new one.
+							landscapeLayout.RemoveAllViews();
 
 							int nScreenWidth = Resources.DisplayMetrics.WidthPixels;
 							_layoutMain.LayoutParameters = new Android.Support.V4.Widget.DrawerLayout.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent);
@@ -988,6 +992,8 @@ namespace Alnotor.Warehouse.Compact
 							Android.Support.V4.Widget.DrawerLayout.LayoutParams paramsListView = new Android.Support.V4.Widget.DrawerLayout.LayoutParams((int)(0.7 * nScreenWidth), ViewGroup.LayoutParams.MatchParent);
 							paramsListView.Gravity = (int)Android.Views.GravityFlags.Left;
 							panelListView.LayoutParameters = paramsListView;
+							// The drawer shows the list even if landscape had hidden it.
+							panelListView.Visibility = ViewStates.Visible;
 							panelLayout.AddView(panelListView);
 
 							SetContentView(panelLayout);

@@ -126,7 +126,7 @@ public class Splash : RelativeLayout
       {
         try
         {
-          using (var stream = File.Open(logoPath, FileMode.Open))
+          using (var stream = File.OpenRead(logoPath))
           {
             logoBitmap = BitmapFactory.DecodeStream(stream);
           }
@@ -138,7 +138,10 @@ public class Splash : RelativeLayout
     }
     if (logoBitmap == null)
     {
-      logoBitmap = BitmapFactory.DecodeStream(typeof(Splash).Assembly.GetManifestResourceStream("MobileSMARTS.Mobile SMARTS Splash.png"));
+      using (var stream = typeof(Splash).Assembly.GetManifestResourceStream("MobileSMARTS.Mobile SMARTS Splash.png"))
+      {
+        logoBitmap = BitmapFactory.DecodeStream(stream);
+      }
     }
     this.logoBox.SetImageBitmap(logoBitmap);
     this.label3.Text = LocalizationResources.GetString(@"WHClient\Splash.Designer.cs:78");

@@ -1,5 +1,4 @@
 using System;
-using Java.Interop.Tools.TypeNameMappings;
 
 namespace Java.Interop {
 	internal class __TypeRegistrations {
@@ -34,5 +33,3 @@ namespace Java.Interop {
 		}
 	}
 }
-// The namespace that the generated using above names; nothing of it is used here.
-namespace Java.Interop.Tools.TypeNameMappings {}

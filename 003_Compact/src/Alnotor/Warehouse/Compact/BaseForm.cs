@@ -29,12 +29,12 @@ namespace Alnotor.Warehouse.Compact
 		private MenuItem _miClearLogcat;
 		private MenuItem _miDumpViews;
 		/// <summary>
-		/// -1 equals ScreenOrientation.Unspecified, meaning no orientation from configuration.
+		/// Unspecified means no orientation from configuration.
 		/// </summary>
-		private Android.Content.PM.ScreenOrientation blockedOrientation = (Android.Content.PM.ScreenOrientation)(-1);
+		private Android.Content.PM.ScreenOrientation blockedOrientation = Android.Content.PM.ScreenOrientation.Unspecified;
 		private bool showQuickActionsMenu = true;
 		private bool startupInitialized;
-		private bool _fShowing;
+		private bool _fCameraShowing;
 		private bool startOnStartHandler;
 		private bool startOnLoginHandler;
 		private bool startOnExitHandler;
@@ -513,16 +513,16 @@ namespace Alnotor.Warehouse.Compact
 								  if (strBuildVersionRS30.Length >= nIndexBuildVersion + 4)
 								  {
 									  string strBuildVersion = strBuildVersionRS30.Substring(nIndexBuildVersion, 4);
-									  int nPosition = 0;
-									  if (int.TryParse(strBuildVersion, out nPosition))
+									  int nBuildVersion = 0;
+									  if (int.TryParse(strBuildVersion, out nBuildVersion))
 									  {
 										  bool fHasError = false;
-										  if (nPosition < 5430)
+										  if (nBuildVersion < 5430)
 										  {
 											  CompactForms.WaitMessage.Show("Версия прошивки вашего устройства ниже 5430. \nНастоятельно рекомендуется обновить прошивку устройства, прежде чем продолжить работу.");
 											  fHasError = true;
 										  }
-										  else if (nPosition > 5430)
+										  else if (nBuildVersion > 5430)
 										  {
 											  CompactForms.WaitMessage.Show("Версия прошивки вашего устройства выше 5430. \nРабота приложения проверялась на прошивке 5430, продолжение работы может вызывать ошибки.");
 											  fHasError = true;
@@ -842,7 +842,7 @@ namespace Alnotor.Warehouse.Compact
 
 		protected override void OnDestroy()
 		{
-			menuItems.RemoveGroup((MenuItem.Group)99);
+			menuItems.RemoveGroup(MenuItem.Group.Service);
 			base.OnDestroy();
 			// Killing the process on finish drops static state such as MainApp and FormStack, so
 			// the next launch starts from scratch.
@@ -868,7 +868,7 @@ namespace Alnotor.Warehouse.Compact
 			    }
 				if (Resources.Configuration.Orientation == Android.Content.Res.Orientation.Landscape)
 				{
-					if (menuAdapter.Count != 0 && !_fShowing)
+					if (menuAdapter.Count != 0 && !_fCameraShowing)
 					{
 						panelListView.Visibility = ViewStates.Visible;
 					}
@@ -906,15 +906,15 @@ namespace Alnotor.Warehouse.Compact
 					break;
 			};
 			// При смене ориентации CameraView пересоздается, поэтому камеру надо выключить и включить снова после смены.
-			_fShowing = false;
+			_fCameraShowing = false;
 			bool fTurnOn = false;
 
 			if(Alnotor.Warehouse.Compact.Camera.Device.Current != null)
 			{
-				_fShowing = Alnotor.Warehouse.Compact.Camera.Device.Current.IsShowing;
+				_fCameraShowing = Alnotor.Warehouse.Compact.Camera.Device.Current.IsShowing;
 				fTurnOn = Alnotor.Warehouse.Compact.Camera.Device.Current.IsTurnedOn;
 			}
-			if(_fShowing)
+			if(_fCameraShowing)
 				Alnotor.Warehouse.Compact.Camera.Device.Current.HideCameraPreviewUI();
 			if(fTurnOn)
 				Alnotor.Warehouse.Compact.Camera.Device.Current.TurnOff();
@@ -969,7 +969,7 @@ namespace Alnotor.Warehouse.Compact
 
 							SetContentView(landscapeLayout);
 
-							if (menuAdapter.Count != 0 && !_fShowing)
+							if (menuAdapter.Count != 0 && !_fCameraShowing)
 							{
 								panelListView.Visibility = ViewStates.Visible;
 							}
@@ -1019,7 +1019,7 @@ namespace Alnotor.Warehouse.Compact
 			base.OnConfigurationChanged(newConfig);
 			if (fTurnOn)
 				Alnotor.Warehouse.Compact.Camera.Device.Current.TurnOn();
-			if(_fShowing)
+			if(_fCameraShowing)
 				Alnotor.Warehouse.Compact.Camera.Device.Current.ShowCameraPreviewUI();
 		}
 
@@ -1248,9 +1248,7 @@ namespace Alnotor.Warehouse.Compact
 				return;
 			}
 
-			// Non-short-circuit & evaluates both operands; the result equals && here since both
-			// are plain bools.
-			if (infoList.Count == 1 & autoSelectIfOne)
+			if (infoList.Count == 1 && autoSelectIfOne)
 			{
 				this.CallSelectApp(infoList[0], callback);
 				return;
@@ -1562,10 +1560,9 @@ namespace Alnotor.Warehouse.Compact
 
 		private string GetLayoutParam(int nParam)
 		{
-			// -1 and -2 are the Android values of MATCH_PARENT and WRAP_CONTENT.
-			if (nParam == -1)
+			if (nParam == ViewGroup.LayoutParams.MatchParent)
 				return "MATCH_PARENT";
-			if (nParam == -2)
+			if (nParam == ViewGroup.LayoutParams.WrapContent)
 				return "WRAP_CONTENT";
 
 			return nParam.ToString();

@@ -19,8 +19,8 @@ public class Splash : RelativeLayout
 {
   private ImageView logoBox;
   private TextView versionlabel;
-  private TextView label4;
-  private TextView label3;
+  private TextView copyrightLabel;
+  private TextView waitLabel;
   private Line line1;
   public Splash(global::Android.Content.Context context) :
     base(context)
@@ -53,19 +53,19 @@ public class Splash : RelativeLayout
     this.versionlabel.SetTextColor(Color.Black);
     this.versionlabel.Id = 102;
     // 
-    // label4
+    // copyrightLabel
     // 
-    this.label4 = new TextView(this.Context);
-    this.label4.SetTextColor(Color.Black);
-    this.label4.Text = "© 2005-2016, Alnotor Soft";
-    this.label4.Id = 103;
+    this.copyrightLabel = new TextView(this.Context);
+    this.copyrightLabel.SetTextColor(Color.Black);
+    this.copyrightLabel.Text = "© 2005-2016, Alnotor Soft";
+    this.copyrightLabel.Id = 103;
     // 
-    // label3
+    // waitLabel
     // 
-    this.label3 = new TextView(this.Context);
-    this.label3.SetTextColor(Color.DarkRed);
-    this.label3.Text = "подождите";
-    this.label3.Id = 104;
+    this.waitLabel = new TextView(this.Context);
+    this.waitLabel.SetTextColor(Color.DarkRed);
+    this.waitLabel.Text = "подождите";
+    this.waitLabel.Id = 104;
     // 
     // line1
     // 
@@ -87,22 +87,22 @@ public class Splash : RelativeLayout
     line1_layoutParams.AddRule(LayoutRules.Above, this.versionlabel.Id);
     line1_layoutParams.AddRule(LayoutRules.AlignParentLeft);
     this.AddView(this.line1, line1_layoutParams);
-    RelativeLayout.LayoutParams label4_layoutParams = new RelativeLayout.LayoutParams
+    RelativeLayout.LayoutParams copyrightLabel_layoutParams = new RelativeLayout.LayoutParams
       (LayoutParams.WrapContent, LayoutParams.WrapContent);
-    label4_layoutParams.BottomMargin = 4 * pixels;
-    label4_layoutParams.LeftMargin = pixels;
-    label4_layoutParams.RightMargin = pixels;
-    label4_layoutParams.AddRule(LayoutRules.Above, this.versionlabel.Id);
-    label4_layoutParams.AddRule(LayoutRules.CenterHorizontal);
-    this.AddView(this.label4, label4_layoutParams);
-    RelativeLayout.LayoutParams label3_layoutParams = new RelativeLayout.LayoutParams
+    copyrightLabel_layoutParams.BottomMargin = 4 * pixels;
+    copyrightLabel_layoutParams.LeftMargin = pixels;
+    copyrightLabel_layoutParams.RightMargin = pixels;
+    copyrightLabel_layoutParams.AddRule(LayoutRules.Above, this.versionlabel.Id);
+    copyrightLabel_layoutParams.AddRule(LayoutRules.CenterHorizontal);
+    this.AddView(this.copyrightLabel, copyrightLabel_layoutParams);
+    RelativeLayout.LayoutParams waitLabel_layoutParams = new RelativeLayout.LayoutParams
       (LayoutParams.WrapContent, LayoutParams.WrapContent);
-    label3_layoutParams.BottomMargin = 2 * pixels;
-    label3_layoutParams.LeftMargin = pixels;
-    label3_layoutParams.RightMargin = pixels;
-    label3_layoutParams.AddRule(LayoutRules.Above, this.label4.Id);
-    label3_layoutParams.AddRule(LayoutRules.CenterHorizontal);
-    this.AddView(this.label3, label3_layoutParams);
+    waitLabel_layoutParams.BottomMargin = 2 * pixels;
+    waitLabel_layoutParams.LeftMargin = pixels;
+    waitLabel_layoutParams.RightMargin = pixels;
+    waitLabel_layoutParams.AddRule(LayoutRules.Above, this.copyrightLabel.Id);
+    waitLabel_layoutParams.AddRule(LayoutRules.CenterHorizontal);
+    this.AddView(this.waitLabel, waitLabel_layoutParams);
     RelativeLayout.LayoutParams logoBox_layoutParams = new RelativeLayout.LayoutParams
       (LayoutParams.FillParent, LayoutParams.FillParent);
     logoBox_layoutParams.TopMargin = 2 * pixels;
@@ -110,7 +110,7 @@ public class Splash : RelativeLayout
     logoBox_layoutParams.LeftMargin = pixels;
     logoBox_layoutParams.RightMargin = pixels;
     logoBox_layoutParams.AddRule(LayoutRules.AlignParentTop);
-    logoBox_layoutParams.AddRule(LayoutRules.Above, this.label3.Id);
+    logoBox_layoutParams.AddRule(LayoutRules.Above, this.waitLabel.Id);
     this.AddView(this.logoBox, logoBox_layoutParams);
     this.PostInitialize();
   }
@@ -144,7 +144,7 @@ public class Splash : RelativeLayout
       }
     }
     this.logoBox.SetImageBitmap(logoBitmap);
-    this.label3.Text = LocalizationResources.GetString(@"WHClient\Splash.Designer.cs:78");
+    this.waitLabel.Text = LocalizationResources.GetString(@"WHClient\Splash.Designer.cs:78");
     var version = typeof(MainApp).Assembly.GetName().Version;
     var versionString = version.Revision > 999
       ? "r. " + version.Revision.ToString()

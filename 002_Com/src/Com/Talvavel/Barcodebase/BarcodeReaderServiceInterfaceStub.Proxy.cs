@@ -25,7 +25,7 @@ namespace Com.Talvavel.Barcodebase {
 
 			protected Proxy (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-			// The method IDs and callback delegates of every member, whichever piece holds it.
+			// The method IDs and callback delegates of every member, whichever file holds it.
 			static IntPtr id_GetScannerType;
 			static Delegate cb_GetScannerType;
 			static IntPtr id_GetServiceVersion;

@@ -1,5 +1,5 @@
-// Runs the TalvaVel barcode binding (part 002) against the stand-in reader service and prints
-// what the service answers.
+// Runs the TalvaVel barcode binding (BarcodeAPI_V1_0_40) against the stand-in reader service and
+// prints what the service answers.
 using System;
 using Android.Runtime;
 using Com.Talvavel.Barcode.Decoderparams;

@@ -1,4 +1,5 @@
-// Example for part 001: a sub-menu's header set from a .NET string through ISubMenuExtensions.
+// Example for Xamarin.ActionbarSherlockBinding: a sub-menu's header set from a .NET string through
+// ISubMenuExtensions.
 using System;
 using Xamarin.ActionbarSherlockBinding.Views;
 

@@ -1,4 +1,4 @@
-// Example for part 004: the runtime registers the EMDK type table, then Java class names resolve.
+// Example for Symbol.XamarinEMDK: the runtime registers the EMDK type table, then Java class names resolve.
 using System;
 using Java.Interop;
 

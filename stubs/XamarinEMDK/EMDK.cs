@@ -1,5 +1,5 @@
 // Stand-in for the Zebra EMDK binding (Symbol.XamarinEMDK): the types that the Java-to-.NET type
-// table of part 004 names, nested as the table writes them. Nothing calls their members.
+// table of this assembly names, nested as the table writes them. Nothing calls their members.
 
 namespace Symbol.XamarinEMDK
 {

@@ -1,4 +1,4 @@
-// Part 003: the app's jobs, run as the launcher starts it (Launcher.Host, in-process) on data made here.
+// The app's jobs, run as the launcher starts it (Launcher.Host, in-process) on data made here.
 using System;
 using System.IO;
 using System.Linq;
@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests
 {
-	public class Part003Tests : IDisposable
+	public class AppTests : IDisposable
 	{
 		readonly string dir = Path.Combine(Path.GetTempPath(), "p003-" + Guid.NewGuid().ToString("N"));
 		Host host;
@@ -71,7 +71,7 @@ namespace Tests
 			try { Directory.Delete(dir, true); } catch (IOException) { }
 		}
 
-		// ---- issue 4: start-up and base selection
+		// ---- start-up and base selection
 
 		[Fact]
 		public void SplashShowsLogoVersionAndWaitText()
@@ -203,7 +203,7 @@ namespace Tests
 			Assert.Contains("Model = X1", LogText);
 		}
 
-		// ---- issue 5: login, warehouse, main form, handlers, exit, panel, menus, dumps
+		// ---- login, warehouse, main form, handlers, exit, panel, menus, dumps
 
 		[Fact]
 		public void OnStartHandlerRunsBeforeLogin()

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-	public class Part001Tests
+	public class SubMenuExtensionsTests
 	{
 		/// <summary>Keeps the Java string it is handed, to look at it after the call.</summary>
 		class RecordingSubMenu : Java.Lang.Object, ISubMenu

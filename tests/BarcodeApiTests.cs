@@ -11,7 +11,7 @@ using Service = BarcodeService.ReaderService;
 
 namespace Tests
 {
-	public class Part002Tests
+	public class BarcodeApiTests
 	{
 		static IBarcodeReaderServiceInterface Connect(out BarcodeService.ReaderServiceProxy java)
 		{

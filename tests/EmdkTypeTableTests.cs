@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-	public class Part004Tests
+	public class EmdkTypeTableTests
 	{
 		[Fact]
 		public void RegisteredPackagesResolveEmdkNames()
